@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The programs keep their settings in static classes and run one message loop at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Brimeto.Tests
+{
+    /// <summary>
+    /// Runs a program's own Main as the operating system would, on a UI thread of its own.
+    /// </summary>
+    static class Host
+    {
+        static Host()
+        {
+            // The stand-in for the Windows registry goes where Mono keeps HKEY_CURRENT_USER.
+            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            string registry = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "registry");
+            foreach (string file in Directory.GetFiles(registry, "values.xml", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(home, ".mono", "registry", file.Substring(registry.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+            }
+        }
+
+        /// <summary>
+        /// Calls step with the program's first open form every tenth of a second until it returns
+        /// true, then ends the program's message loop.
+        /// </summary>
+        public static void RunProgram(Type program, Func<Form, bool> step, params string[] args)
+        {
+            Exception failure = null;
+            DateTime deadline = DateTime.Now.AddSeconds(60);
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    try
+                    {
+                        if (DateTime.Now > deadline)
+                            throw new TimeoutException("The program did not reach the expected state.");
+                        if (Application.OpenForms.Count == 0 || !step(Application.OpenForms[0]))
+                            return;
+                    }
+                    catch (Exception exc)
+                    {
+                        failure = exc;
+                    }
+                    timer.Stop();
+                    Application.ExitThread();
+                };
+                timer.Start();
+                try
+                {
+                    MethodInfo main = program.GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+                    main.Invoke(null, main.GetParameters().Length == 0 ? null : new object[] { args });
+                }
+                catch (Exception exc)
+                {
+                    failure = failure ?? exc;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                throw failure;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+    }
+}
