@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -15,11 +17,26 @@ namespace Brimeto.Tests
     /// </summary>
     static class Host
     {
+        /// <summary>
+        /// Every program runs on this one thread: Mono's Windows Forms posts the completion of
+        /// asynchronous work to the first thread that ran a message loop.
+        /// </summary>
+        static readonly BlockingCollection<Action> uiThreadWork = new BlockingCollection<Action>();
+
         static Host()
         {
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action work in uiThreadWork.GetConsumingEnumerable())
+                    work();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+
             // The stand-in for the Windows registry goes where Mono keeps HKEY_CURRENT_USER.
             string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string registry = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "registry");
+            string registry = Path.Combine(Path.GetDirectoryName(typeof(Host).Assembly.Location), "stubs", "registry");
             foreach (string file in Directory.GetFiles(registry, "values.xml", SearchOption.AllDirectories))
             {
                 string target = Path.Combine(home, ".mono", "registry", file.Substring(registry.Length + 1));
@@ -36,7 +53,8 @@ namespace Brimeto.Tests
         {
             Exception failure = null;
             DateTime deadline = DateTime.Now.AddSeconds(60);
-            Thread thread = new Thread(() =>
+            ManualResetEvent ended = new ManualResetEvent(false);
+            uiThreadWork.Add(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (sender, e) =>
@@ -65,12 +83,15 @@ namespace Brimeto.Tests
                 {
                     failure = failure ?? exc;
                 }
+                timer.Dispose();
+                // What the program leaves open goes with it, as when its process ends.
+                while (Application.OpenForms.Count > 0)
+                    Application.OpenForms[0].Dispose();
+                ended.Set();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            ended.WaitOne();
             if (failure != null)
-                throw failure;
+                ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         public static T Field<T>(object owner, string name)

@@ -95,6 +95,11 @@ namespace Brimeto.IMNotifier
                                          softwareUpdates.CurrentDevice.SerialNumber,
                                          softwareUpdates.CurrentDevice.HardwareTypeKeyword,
                                          softwareUpdates.CurrentDevice.LicensingMethod);
+        // A local updates file, when one is set, is read in place of the server's query.
+        if (!String.IsNullOrEmpty(settings.PathToLocalUpdatesXml))
+        {
+          urlString = settings.PathToLocalUpdatesXml;
+        }
         // Disposing the client after starting the async download does not stop it; the completion
         // event still arrives on the UI thread.
         using (MyWebClient Client = new MyWebClient(timeout))
