@@ -23,6 +23,9 @@ namespace Brimeto.Tests
         /// </summary>
         static readonly BlockingCollection<Action> uiThreadWork = new BlockingCollection<Action>();
 
+        public static readonly string DataHome = Path.Combine(Path.GetTempPath(), "BrimetoTests" + Guid.NewGuid().ToString("N"));
+        public static readonly string Stubs = Path.Combine(Path.GetDirectoryName(typeof(Host).Assembly.Location), "stubs");
+
         static Host()
         {
             Thread thread = new Thread(() =>
@@ -34,9 +37,13 @@ namespace Brimeto.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
 
+            // The programs' data (LocalApplicationData under Mono) goes to a folder of the tests' own.
+            Directory.CreateDirectory(DataHome);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", DataHome);
+
             // The stand-in for the Windows registry goes where Mono keeps HKEY_CURRENT_USER.
             string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string registry = Path.Combine(Path.GetDirectoryName(typeof(Host).Assembly.Location), "stubs", "registry");
+            string registry = Path.Combine(Stubs, "registry");
             foreach (string file in Directory.GetFiles(registry, "values.xml", SearchOption.AllDirectories))
             {
                 string target = Path.Combine(home, ".mono", "registry", file.Substring(registry.Length + 1));
@@ -92,6 +99,16 @@ namespace Brimeto.Tests
             ended.WaitOne();
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        /// <summary>
+        /// Gives every settable static property of the types its default, as in a new process.
+        /// </summary>
+        public static void ResetStatics(params Type[] types)
+        {
+            foreach (Type type in types)
+                foreach (PropertyInfo property in type.GetProperties(BindingFlags.Static | BindingFlags.Public))
+                    property.SetValue(null, property.PropertyType.IsValueType ? Activator.CreateInstance(property.PropertyType) : null);
         }
 
         public static T Field<T>(object owner, string name)

@@ -66,8 +66,6 @@ namespace Brimeto.Tests
             {
                 key.SetValue("PathToLocalUpdatesXml", new Uri(xml).AbsoluteUri);
             }
-            string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                                      "Brimeto Installation Manager", "Brimeto Updates.log");
             bool clicked = false;
             try
             {
@@ -78,6 +76,8 @@ namespace Brimeto.Tests
                         Host.Field<ToolStripMenuItem>(form, "checkForUpdatesToolStripMenuItem").PerformClick();
                         clicked = true;
                     }
+                    // Where the notifier's own Log writes.
+                    string log = (string)typeof(Log).GetMethod("LogPath", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
                     return File.Exists(log) && File.ReadAllText(log).Contains("Latest entitled " + product + "(4.1.0)");
                 });
             }
