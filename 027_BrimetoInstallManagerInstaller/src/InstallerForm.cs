@@ -259,8 +259,7 @@ namespace Brimeto.InstallManager.Installer
             Image image = CustomInstallerConfigurationSettings.CustomHelpImage as Image;
             if (image != null)
             {
-                Form help = new Form { Text = text.SoftkeyHelp, ClientSize = image.Size, StartPosition = FormStartPosition.CenterParent };
-                help.Controls.Add(new PictureBox { Image = image, Dock = DockStyle.Fill });
+                Form help = new Form { Text = text.SoftkeyHelp, BackgroundImage = image, ClientSize = image.Size };
                 help.Show(this);
                 return;
             }
