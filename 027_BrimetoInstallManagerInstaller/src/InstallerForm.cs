@@ -69,12 +69,16 @@ namespace Brimeto.InstallManager.Installer
             get { return comboProduct.SelectedItem as string; }
         }
 
+        private XmlNode SelectedProductNode
+        {
+            get { return manifest.SelectNodes("/downloads/product")[comboProduct.SelectedIndex]; }
+        }
+
         private XmlNode SelectedVersion
         {
             get
             {
-                XmlNode product = manifest.SelectNodes("/downloads/product")[comboProduct.SelectedIndex];
-                return product.SelectNodes("version").Cast<XmlElement>().First(version => version.GetAttribute("number") == (string)comboVersion.SelectedItem);
+                return SelectedProductNode.SelectNodes("version").Cast<XmlElement>().First(version => version.GetAttribute("number") == (string)comboVersion.SelectedItem);
             }
         }
 
@@ -149,9 +153,8 @@ namespace Brimeto.InstallManager.Installer
         /// </summary>
         private void comboProduct_SelectedIndexChanged(object sender, EventArgs e)
         {
-            XmlNode product = manifest.SelectNodes("/downloads/product")[comboProduct.SelectedIndex];
             comboVersion.Items.Clear();
-            comboVersion.Items.AddRange(product.SelectNodes("version").Cast<XmlElement>()
+            comboVersion.Items.AddRange(SelectedProductNode.SelectNodes("version").Cast<XmlElement>()
                 .Select(version => version.GetAttribute("number")).OrderByDescending(number => new Version(number)).ToArray());
             if (comboVersion.Items.Count > 0)
             {
@@ -183,11 +186,13 @@ namespace Brimeto.InstallManager.Installer
             string folder = Path.Combine(InstallerManager.DataFolder, SelectedProduct);
             Directory.CreateDirectory(folder);
             ShowStatus(text.DownloadingInProgress);
+            Uri site = InstallerManager.SourceSite(commandLine);
+            List<string> files = SelectedFiles;
             using (WebClient client = InstallerManager.NewWebClient())
             {
-                foreach (string file in SelectedFiles)
+                foreach (string file in files)
                 {
-                    Uri fileUrl = new Uri(InstallerManager.SourceSite(commandLine), file);
+                    Uri fileUrl = new Uri(site, file);
                     try
                     {
                         client.DownloadFile(fileUrl, Path.Combine(folder, Path.GetFileName(file)));
@@ -203,7 +208,7 @@ namespace Brimeto.InstallManager.Installer
             ShowStatus(text.InstallingProduct);
             InstallerManager.RecordInstalledVersion(SelectedProduct, (string)comboVersion.SelectedItem);
             ShowStatus(text.InstallationComplete);
-            string program = SelectedFiles.FirstOrDefault(file => file.EndsWith(".exe", StringComparison.OrdinalIgnoreCase));
+            string program = files.FirstOrDefault(file => file.EndsWith(".exe", StringComparison.OrdinalIgnoreCase));
             if (InstallerManager.EnableLaunchAfterInstall && program != null)
             {
                 Open(Path.Combine(folder, Path.GetFileName(program)), text.UnableToRun);
