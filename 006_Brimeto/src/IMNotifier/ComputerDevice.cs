@@ -604,8 +604,14 @@ namespace Brimeto.IMNotifier
                 if (ret != null)
                 {
                     // The version constructor throws on text it can't parse as a version; that
-                    // exception is not caught here or by the caller.
-                    return new System.Version(ret.ToString());
+                    // case yields null so the caller can try the next hive.
+                    try
+                    {
+                        return new System.Version(ret.ToString());
+                    }
+                    catch (System.ArgumentException) { }
+                    catch (System.FormatException) { }
+                    catch (System.OverflowException) { }
                 }
             }
 
