@@ -22,6 +22,15 @@ namespace Brimeto.IMNotifier
 			get { return logType; }
 		}
         //Constructor needed for serialization when exception propagates from a remoting server to the client.
-        protected UserInfoException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+        protected UserInfoException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+            this.logType = (Log.LogType)info.GetValue("logType", typeof(Log.LogType));
+        }
+
+        public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("logType", this.logType, typeof(Log.LogType));
+        }
 	}
 }
