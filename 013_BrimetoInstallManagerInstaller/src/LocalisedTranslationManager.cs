@@ -696,7 +696,7 @@ namespace Brimeto.InstallManager.Installer
 
 	public System.String Password
 	{
-	  get { return "Ofset V"; }
+	  get { return "Parolă"; }
 	}
 
 	public System.String Product
