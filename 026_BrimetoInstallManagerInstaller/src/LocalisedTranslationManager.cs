@@ -987,7 +987,7 @@ namespace Brimeto.InstallManager.Installer
     {
       get
       {
-        return "Суулгалт дутуу";     
+        return "Суулгалт дууссан";     
       }
     } 
   
