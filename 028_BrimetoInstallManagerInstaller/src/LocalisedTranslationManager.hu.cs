@@ -257,15 +257,15 @@ namespace Brimeto.InstallManager.Installer
         public string Product{ get { return "Termék"; } }
         public string ProxyServerRequiresAuthentication{ get { return "A proxy szerver hitelesítést kér"; } }
         /// <summary>
-        /// The token here is spelled differently from "$(ProductFullName)". A replacement keyed on
-        /// that exact spelling does not match it. "\r\n" puts the instruction on its own line
+        /// Uses the same "$(ProductFullName)" token as InstallingProduct, not a format slot.
+        /// "\r\n" puts the instruction on its own line
         /// before the list of applications.
         /// </summary>
-        public string ReadyToInstallSoftware{ get { return "Készen áll $(TermékTeljesNeve) szoftver telepítésére.\r\nVálassza ki a telepítendő alkalmazásokat:"; } }
+        public string ReadyToInstallSoftware{ get { return "Készen áll $(ProductFullName) szoftver telepítésére.\r\nVálassza ki a telepítendő alkalmazásokat:"; } }
         /// <summary>
         /// Same token spelling and line-break layout as ReadyToInstallSoftware.
         /// </summary>
-        public string ReadyToInstallFirmware { get { return "Készen áll $(TermékTeljesNeve) firmware telepítésére.\r\nVálassza ki a telepítendő alkalmazásokat:"; } }
+        public string ReadyToInstallFirmware { get { return "Készen áll $(ProductFullName) firmware telepítésére.\r\nVálassza ki a telepítendő alkalmazásokat:"; } }
         /// <summary>
         /// Uses the "$(ProductFullName)" token followed by a line break, then the prompt to choose
         /// licences.
