@@ -82,12 +82,12 @@ namespace Brimeto.IMNotifier
                     var lookUpKey     = Component.MakeLookUpKey(newComponent.TargetVersionLocationAtType,
                                                                 newComponent.TargetVersionLocation,
                                                                 newComponent.TargetVersionLocationAtRegistry);
-                    // Components without a version or any location are skipped. A second component
-                    // with the same lookup key makes Add throw, and a malformed version string
-                    // makes the Version constructor throw.
-                    if(intallVersion != null && lookUpKey != null)
+                    // Components without a version, with a malformed version or without any
+                    // location are skipped. A second component with the same lookup key makes Add throw.
+                    System.Version version;
+                    if(intallVersion != null && lookUpKey != null && System.Version.TryParse(intallVersion, out version))
                     {
-                        newComponent.InstalledVersion = new System.Version(intallVersion);
+                        newComponent.InstalledVersion = version;
                         InsalledComponents.Add(lookUpKey, newComponent);
                     }
                 }
