@@ -126,6 +126,7 @@ namespace Brimeto.Tests
         public void RegistryDeviceFindsAComponentByTypeAndLocationAndGivesZeroForAnyOther()
         {
             RecordDevice("Standard", "Survey", @"\Program Files\Survey.exe", "2.5.1");
+            RecordDevice("Standard", "Beta", @"\Program Files\Beta.exe", "7");
             RegistryLatestDevice device = new RegistryLatestDevice("Brimeto", "Brimeto Installation Manager", "Standard");
 
             Assert.True(device.RegistryEntryExists);
@@ -133,6 +134,7 @@ namespace Brimeto.Tests
             Assert.Equal(new Version(2, 5, 1), device.GetInstalledVersion("local_path", @"\Program Files\Survey.exe", ""));
             Assert.Equal(new Version(0, 0, 0), device.GetInstalledVersion("local_registry", @"\Program Files\Survey.exe", ""));
             Assert.Equal(new Version(0, 0, 0), device.GetInstalledVersion("", "", ""));
+            Assert.Equal(new Version(0, 0, 0), device.GetInstalledVersion("local_path", @"\Program Files\Beta.exe", ""));
         }
 
         [Fact]
@@ -142,6 +144,7 @@ namespace Brimeto.Tests
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(TestKey))
             {
                 key.SetValue("Version", "3.2.1");
+                key.SetValue("BuildVersion", "7");
                 key.SetValue("ExePath", "\"" + library + "\"");
                 key.SetValue("InstallDir", System.IO.Path.GetDirectoryName(library));
             }
@@ -151,6 +154,7 @@ namespace Brimeto.Tests
             Assert.Equal(new Version(1, 0, 0, 0), computer.GetInstalledVersion("local_registry", @"HKEY_CURRENT_USER_OR_LOCAL_MACHINE\" + TestKey + @"\ExePath", ""));
             Assert.Equal(new Version(1, 0, 0, 0), computer.GetInstalledVersion("local_path", System.IO.Path.GetFileName(library), @"HKEY_CURRENT_USER\" + TestKey + @"\InstallDir"));
             Assert.Equal(new Version(0, 0, 0, 0), computer.GetInstalledVersion("local_path", "missing.dll", ""));
+            Assert.Equal(new Version(0, 0, 0, 0), computer.GetInstalledVersion("local_registry_version", @"HKEY_CURRENT_USER\" + TestKey + @"\BuildVersion", ""));
         }
 
         [Fact]
