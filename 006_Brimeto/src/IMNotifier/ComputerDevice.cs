@@ -271,13 +271,13 @@ namespace Brimeto.IMNotifier
                             // The path has the form HIVE\subkey...\valueName. The first element
                             // picks the hive, the last names the value, and the middle is the key
                             // to open.
-                            string[] slashes = target_version_additional_registry_path.Split('\\');
-                            if (slashes.Length >= 2)
+                            string[] registryPathElements = target_version_additional_registry_path.Split('\\');
+                            if (registryPathElements.Length >= 2)
                             {
                                 // Example: "HKEY_LOCAL_MACHINE\Software\A\InstallDir" becomes
                                 // "Software\A\InstallDir", then "Software\A" once the trailing
                                 // value name is cut off.
-                                string topLevelKey = target_version_additional_registry_path.Replace(slashes[0] + "\\", "");
+                                string topLevelKey = target_version_additional_registry_path.Replace(registryPathElements[0] + "\\", "");
                                 topLevelKey = topLevelKey.Remove(topLevelKey.LastIndexOf('\\'));
 
                                 RegistryKey key = null;
@@ -285,7 +285,7 @@ namespace Brimeto.IMNotifier
                                 {
                                     // Hive names other than these four leave key null, and that
                                     // case is logged as a read failure.
-                                    switch (slashes[0])
+                                    switch (registryPathElements[0])
                                     {
                                         case "HKEY_LOCAL_MACHINE":
                                             key = Registry.LocalMachine.OpenSubKey(topLevelKey);
@@ -306,7 +306,7 @@ namespace Brimeto.IMNotifier
 
                                     if (key != null)
                                     {
-                                        object ret = key.GetValue(slashes[slashes.Length - 1]);
+                                        object ret = key.GetValue(registryPathElements[registryPathElements.Length - 1]);
                                         if (ret != null)
                                         {
                                             string path = ret.ToString();
@@ -363,16 +363,16 @@ namespace Brimeto.IMNotifier
                     {
                         // Same HIVE\key\valueName split as above. At least two elements are needed
                         // so that both a hive and a value name exist.
-                        string[] donuts = target_version_location.Split('\\');
-                        if (donuts.Length >= 2)
+                        string[] registryPathElements = target_version_location.Split('\\');
+                        if (registryPathElements.Length >= 2)
                         {
-                            string topLevelKey = target_version_location.Replace(donuts[0] + "\\", "");
+                            string topLevelKey = target_version_location.Replace(registryPathElements[0] + "\\", "");
                             topLevelKey = topLevelKey.Remove(topLevelKey.LastIndexOf('\\'));
 
                             RegistryKey key = null, key2 = null;
                             try
                             {
-                                switch (donuts[0])
+                                switch (registryPathElements[0])
                                 {
                                     case "HKEY_LOCAL_MACHINE":
                                         key = Registry.LocalMachine.OpenSubKey(topLevelKey);
@@ -398,13 +398,13 @@ namespace Brimeto.IMNotifier
                                         break;
                                 }
 
-                                System.Version ExePathRegistryVersion = AttemptToReadExePath(key, donuts[donuts.Length - 1]);
+                                System.Version ExePathRegistryVersion = AttemptToReadExePath(key, registryPathElements[registryPathElements.Length - 1]);
                                 if (ExePathRegistryVersion == null)
                                 {
                                     // CurrentUser is only consulted when LocalMachine gave no
                                     // usable version; key2 is null for the single-hive cases and
                                     // then yields null.
-                                    ExePathRegistryVersion = AttemptToReadExePath(key2, donuts[donuts.Length - 1]);
+                                    ExePathRegistryVersion = AttemptToReadExePath(key2, registryPathElements[registryPathElements.Length - 1]);
                                 }
                                 if (ExePathRegistryVersion != null)
                                 {
@@ -428,16 +428,16 @@ namespace Brimeto.IMNotifier
                     }
                 case "local_registry_version":
                     {
-                        string[] donuts = target_version_location.Split('\\');
-                        if (donuts.Length >= 2)
+                        string[] registryPathElements = target_version_location.Split('\\');
+                        if (registryPathElements.Length >= 2)
                         {
-                            string topLevelKey = target_version_location.Replace(donuts[0] + "\\", "");
+                            string topLevelKey = target_version_location.Replace(registryPathElements[0] + "\\", "");
                             topLevelKey = topLevelKey.Remove(topLevelKey.LastIndexOf('\\'));
 
                             RegistryKey key = null, key2 = null;
                             try
                             {
-                                switch (donuts[0])
+                                switch (registryPathElements[0])
                                 {
                                     case "HKEY_LOCAL_MACHINE":
                                         key = Registry.LocalMachine.OpenSubKey(topLevelKey);
@@ -461,10 +461,10 @@ namespace Brimeto.IMNotifier
                                         break;
                                 }
 
-                                System.Version registryVersion = AttemptToReadVersionRegistry(key, donuts[donuts.Length - 1]);
+                                System.Version registryVersion = AttemptToReadVersionRegistry(key, registryPathElements[registryPathElements.Length - 1]);
                                 if (registryVersion == null)
                                 {
-                                    registryVersion = AttemptToReadVersionRegistry(key2, donuts[donuts.Length - 1]);
+                                    registryVersion = AttemptToReadVersionRegistry(key2, registryPathElements[registryPathElements.Length - 1]);
                                 }
                                 if (registryVersion != null)
                                 {
@@ -493,16 +493,16 @@ namespace Brimeto.IMNotifier
 
                         if (!string.IsNullOrEmpty(target_version_additional_registry_path))
                         {
-                            string[] slashes = target_version_additional_registry_path.Split('\\');
-                            if (slashes.Length >= 2)
+                            string[] registryPathElements = target_version_additional_registry_path.Split('\\');
+                            if (registryPathElements.Length >= 2)
                             {
-                                string topLevelKey = target_version_additional_registry_path.Replace(slashes[0] + "\\", "");
+                                string topLevelKey = target_version_additional_registry_path.Replace(registryPathElements[0] + "\\", "");
                                 topLevelKey = topLevelKey.Remove(topLevelKey.LastIndexOf('\\'));
 
                                 RegistryKey key = null;
                                 try
                                 {
-                                    switch (slashes[0])
+                                    switch (registryPathElements[0])
                                     {
                                         case "HKEY_LOCAL_MACHINE":
                                             key = Registry.LocalMachine.OpenSubKey(topLevelKey);
@@ -524,7 +524,7 @@ namespace Brimeto.IMNotifier
 
                                     if (key != null)
                                     {
-                                        object ret = key.GetValue(slashes[slashes.Length - 1]);
+                                        object ret = key.GetValue(registryPathElements[registryPathElements.Length - 1]);
                                         if (ret != null)
                                         {
                                             string path = ret.ToString();
