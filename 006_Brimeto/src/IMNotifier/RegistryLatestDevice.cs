@@ -34,7 +34,7 @@ namespace Brimeto.IMNotifier
             serialNumber = string.Empty;
             hardwareType = string.Empty;
             hardwareTypeDisplayName = string.Empty;
-            InsalledComponents.Clear();
+            InstalledComponents.Clear();
 
             RegistryKey rks = Registry.CurrentUser.OpenSubKey(keyName);
             if(rks == null)
@@ -78,17 +78,17 @@ namespace Brimeto.IMNotifier
                     newComponent.TargetVersionLocation = subKey.GetValue("target_version_location") as string;
                     newComponent.TargetVersionLocationAtType = subKey.GetValue("target_version_location@type") as string;
                     newComponent.TargetVersionLocationAtRegistry = subKey.GetValue("target_version_location@registry") as string;
-                    var intallVersion = subKey.GetValue("VersionInstalled") as string;
+                    var installedVersion = subKey.GetValue("VersionInstalled") as string;
                     var lookUpKey     = Component.MakeLookUpKey(newComponent.TargetVersionLocationAtType,
                                                                 newComponent.TargetVersionLocation,
                                                                 newComponent.TargetVersionLocationAtRegistry);
                     // Components without a version, with a malformed version or without any
                     // location are skipped. A second component with the same lookup key makes Add throw.
                     System.Version version;
-                    if(intallVersion != null && lookUpKey != null && System.Version.TryParse(intallVersion, out version))
+                    if(installedVersion != null && lookUpKey != null && System.Version.TryParse(installedVersion, out version))
                     {
                         newComponent.InstalledVersion = version;
-                        InsalledComponents.Add(lookUpKey, newComponent);
+                        InstalledComponents.Add(lookUpKey, newComponent);
                     }
                 }
             }
@@ -127,9 +127,9 @@ namespace Brimeto.IMNotifier
             // target version must either be in the current group of looked up items or return a version 0.0.0
             var key = Component.MakeLookUpKey(type, target_version_location, target_version_additional_registry_path);
             // A missing component reports 0.0.0, which is lower than any real version.
-            if(key != null && InsalledComponents.ContainsKey(key))
+            if(key != null && InstalledComponents.ContainsKey(key))
             {
-                return InsalledComponents[key].InstalledVersion;
+                return InstalledComponents[key].InstalledVersion;
             }
 
             // ERROR: component is not found, just return an empty version.
@@ -162,7 +162,7 @@ namespace Brimeto.IMNotifier
         string hardwareType         = string.Empty;
         string hardwareTypeDisplayName = string.Empty;
         string licensingMethod      = string.Empty;
-        public Dictionary<string, Component> InsalledComponents = new Dictionary<string, Component>(10); // 10 is about the maximum we're ever going to have, set initial size to 10
+        public Dictionary<string, Component> InstalledComponents = new Dictionary<string, Component>(10); // 10 is about the maximum we're ever going to have, set initial size to 10
 
         #region Keys and such in registry
         string keyName  = string.Empty;        
