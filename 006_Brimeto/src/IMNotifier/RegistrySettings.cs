@@ -147,30 +147,30 @@ namespace Brimeto.IMNotifier
         {
             get
             {
-                // Despite the name, the result is in seconds: one hour, 3600, by default.
-                int periodInMs = Hour;
+                // The result is in seconds: one hour, 3600, by default.
+                int periodInSeconds = Hour;
                 this.WeAreInTestingMode = false;
                 RegistryKey key = Read(false);
 
                 // try to get the test interval in minutes, if there isn't any just return the default interval
                 try
                 {
-                    periodInMs = (int)key.GetValue("CheckIntervalInMinutes");
+                    periodInSeconds = (int)key.GetValue("CheckIntervalInMinutes");
                     this.WeAreInTestingMode = true;
                     // Negative values are not clamped. For example, 5 gives 300 seconds and 0 or
                     // 61 gives 180.
-                    if (periodInMs == 0 || periodInMs > 60) // user asked for 0 or more than 60 minutes
+                    if (periodInSeconds == 0 || periodInSeconds > 60) // user asked for 0 or more than 60 minutes
                     {
-                        periodInMs = 3; // set default 3 minutes
+                        periodInSeconds = 3; // set default 3 minutes
                     }
-                    periodInMs *= Minute;
+                    periodInSeconds *= Minute;
                 }
                 catch (NullReferenceException)
                 {
                 }
                 key.Close();
 
-                return periodInMs;
+                return periodInSeconds;
             }
         }
 
