@@ -43,7 +43,7 @@ namespace Brimeto.IMNotifier
         /// </summary>
         public bool SelectNextDevice()
         {
-            bool foundEmulatorType = false;
+            bool foundDevice = false;
 
             // Registry devices are refreshed only at the start of a cycle, so that
             // RegistryEntryExists reflects the current registry.
@@ -67,13 +67,13 @@ namespace Brimeto.IMNotifier
                 {
                     if (((RegistryLatestDevice)CurrentDevice).RegistryEntryExists)
                     {
-                        foundEmulatorType = true;
+                        foundDevice = true;
                         break;
                     }
                 }
                 else if (CurrentDevice is ComputerDevice)
                 {
-                    foundEmulatorType = true;
+                    foundDevice = true;
                     break;
                 }
 
@@ -85,7 +85,7 @@ namespace Brimeto.IMNotifier
                 currentDeviceType = DeviceType.uninitialised;
             }
 
-            return (foundEmulatorType);
+            return (foundDevice);
         }
 
         public List<Installable> AllProductLatestEntitledUpdates()
@@ -168,9 +168,9 @@ namespace Brimeto.IMNotifier
                 {
                     // Each product is bound to the device that is current at parse time, and that
                     // device resolves the installed versions.
-                    ProductInfo xx = new ProductInfo(CurrentDevice);
-                    xx.ProcessUpdatesXml(node);                 
-                    LicensedProducts.Add(xx);
+                    ProductInfo product = new ProductInfo(CurrentDevice);
+                    product.ProcessUpdatesXml(node);                 
+                    LicensedProducts.Add(product);
                 }
             }
         }
