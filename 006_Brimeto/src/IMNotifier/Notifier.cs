@@ -186,36 +186,36 @@ namespace Brimeto.IMNotifier
           {
             List<Package> entitledUpdatePackages = softwareUpdates.AllProductLatestEntitledPackage();
             List<Package> serverUpdatePackages = softwareUpdates.AllProductLatestOnServerPackage();
-            string src_or_bin = "";
+            string packageStatus = "";
             // Packages are compared by position, so the two lists are assumed to list the same
             // products in the same order.
             if (entitledUpdatePackages.Count == serverUpdatePackages.Count)
             {
-              src_or_bin += String.Format("{0}: No updates found for:\r\n",
-                                          softwareUpdates.CurrentDevice.HardwareTypeDisplayName);
+              packageStatus += String.Format("{0}: No updates found for:\r\n",
+                                             softwareUpdates.CurrentDevice.HardwareTypeDisplayName);
               for (int x = 0; x < entitledUpdatePackages.Count; ++x)
               {
                 if (entitledUpdatePackages[x].SystemVersion.ToLower()
                    != serverUpdatePackages[x].SystemVersion.ToLower()
                    )
                 {
-                  src_or_bin += String.Format("Latest on server {0}. {1}\r\n",
-                                              serverUpdatePackages[x].ProductDescription,
-                                              serverUpdatePackages[x].SystemVersion);
+                  packageStatus += String.Format("Latest on server {0}. {1}\r\n",
+                                                 serverUpdatePackages[x].ProductDescription,
+                                                 serverUpdatePackages[x].SystemVersion);
                 }
                 else
                 {
-                  src_or_bin += String.Format("Latest entitled {0}. {1}\r\n",
-                                              serverUpdatePackages[x].ProductDescription,
-                                              entitledUpdatePackages[x].SystemVersion);
+                  packageStatus += String.Format("Latest entitled {0}. {1}\r\n",
+                                                 serverUpdatePackages[x].ProductDescription,
+                                                 entitledUpdatePackages[x].SystemVersion);
                 }
               }
             }
             else
             {
-              src_or_bin = "No updates found.";
+              packageStatus = "No updates found.";
             }
-            header = src_or_bin;
+            header = packageStatus;
             Log.WriteLine(Log.LogType.INFO, header);
             if (checkForUpdatesIsUserInitiated)
             {
