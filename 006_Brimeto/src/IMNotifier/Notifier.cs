@@ -404,8 +404,7 @@ namespace Brimeto.IMNotifier
     {
       get
       {
-        string str = String.Format("Control Panel\\Mouse");
-        RegistryKey rk = Registry.CurrentUser.OpenSubKey(str, false);
+        RegistryKey rk = Registry.CurrentUser.OpenSubKey("Control Panel\\Mouse", false);
         // DoubleClickSpeed is in milliseconds, so 500 yields a 550 ms single-click delay.
         int doubleClickSpeed = Int32.Parse(rk.GetValue("DoubleClickSpeed").ToString());
         return (doubleClickSpeed + clickspeedDelay);

@@ -58,7 +58,7 @@ namespace Brimeto.IMNotifier
             XmlNode errorNode = xmlProductNode.SelectSingleNode("error");
             if (errorNode != null)
             {
-                string msg = string.Format("Xml Error returned from updates check {0}", xmlProductNode.InnerXml.ToString());
+                string msg = string.Format("Xml Error returned from updates check {0}", xmlProductNode.InnerXml);
                 throw new UserInfoException(Log.LogType.ERROR, msg);
             }
 
