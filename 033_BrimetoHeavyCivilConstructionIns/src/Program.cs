@@ -37,7 +37,7 @@ namespace Brimeto.HeavyCivilConstruction.Installer
             CustomInstallerConfigurationSettings.SupportButtonBorderColor = BrandingColor.MediumVioletRed;
             CustomInstallerConfigurationSettings.UpdateButtonBorderColor = BrandingColor.MediumVioletRed;
             CustomInstallerConfigurationSettings.InstallButtonBorderColor = BrandingColor.MediumVioletRed;
-            // This label names the device drop-down, which line 38 keeps visible at all times.
+            // This label names the device drop-down, which AlwaysShowProductdropdown below keeps visible.
             CustomInstallerConfigurationSettings.ProductDropDownName = "Brimeto Site Tablet";
             CustomInstallerConfigurationSettings.AlwaysShowProductdropdown = true;
             // False keeps the installation manager's version on show.
