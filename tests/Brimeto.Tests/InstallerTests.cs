@@ -22,7 +22,8 @@ namespace Brimeto.Tests
         {
             Host.ResetStatics(typeof(InstallerManager), typeof(CustomInstallerConfigurationSettings));
             InstallerManager.UseCommandLineOptions = true;
-            // The setting that points a run at the stand-in site; 035's Main leaves it alone.
+            // The setting that points a run at the stand-in site; the Brimeto Installation
+            // Manager's Main leaves it alone.
             CustomInstallerConfigurationSettings.CustomManifestURL = Path.Combine(Host.Stubs, "site");
             if (Directory.Exists(dataFolder))
                 Directory.Delete(dataFolder, true);
