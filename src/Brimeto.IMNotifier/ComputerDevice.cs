@@ -603,15 +603,10 @@ namespace Brimeto.IMNotifier
                 object ret = key.GetValue(valueName);
                 if (ret != null)
                 {
-                    // The version constructor throws on text it can't parse as a version; that
-                    // case yields null so the caller can try the next hive.
-                    try
-                    {
-                        return new System.Version(ret.ToString());
-                    }
-                    catch (System.ArgumentException) { }
-                    catch (System.FormatException) { }
-                    catch (System.OverflowException) { }
+                    // Text that is not a version yields null so the caller can try the next hive.
+                    System.Version version;
+                    if (System.Version.TryParse(ret.ToString(), out version))
+                        return version;
                 }
             }
 
